@@ -23,7 +23,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		private Infoking.Common.Windows.Control.IKLabel lbCreator;
 		private Infoking.Common.Windows.Control.IKLabel lbCreateDate;
 		private Infoking.Common.Windows.Control.IKLabel lbRemark;
-		private Infoking.Common.Windows.Control.IKLabel ikLabel1;
+		private Infoking.Common.Windows.Control.IKLabel lbCreateNo;
 		private Infoking.BizPeri.Windows.Control.IKFormToolBar toolBar;
 		private Infoking.BizPeri.Windows.Control.IKGradualLabel lbTitle;
 		private Infoking.BizPeri.Windows.Control.IKTextButton cbCreateNo;
@@ -110,7 +110,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.timeMake = new Infoking.Common.Windows.Control.IKDateTimePicker();
 			this.toolBar = new Infoking.BizPeri.Windows.Control.IKFormToolBar();
 			this.cbCreateNo = new Infoking.BizPeri.Windows.Control.IKTextButton();
-			this.ikLabel1 = new Infoking.Common.Windows.Control.IKLabel();
+			this.lbCreateNo = new Infoking.Common.Windows.Control.IKLabel();
 			this.txtComment = new Infoking.Common.Windows.Control.IKTextBox();
 			this.lbRemark = new Infoking.Common.Windows.Control.IKLabel();
 			this.txtCreator = new Infoking.Common.Windows.Control.IKTextBox();
@@ -380,7 +380,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.pnHeader.Controls.Add(this.timeMake);
 			this.pnHeader.Controls.Add(this.toolBar);
 			this.pnHeader.Controls.Add(this.cbCreateNo);
-			this.pnHeader.Controls.Add(this.ikLabel1);
+			this.pnHeader.Controls.Add(this.lbCreateNo);
 			this.pnHeader.Controls.Add(this.txtComment);
 			this.pnHeader.Controls.Add(this.lbRemark);
 			this.pnHeader.Controls.Add(this.txtCreator);
@@ -489,15 +489,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.cbCreateNo.Size = new System.Drawing.Size(140, 25);
 			this.cbCreateNo.TabIndex = 3;
 			// 
-			// ikLabel1
+			// lbCreateNo
 			// 
-			this.ikLabel1.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ikLabel1.Location = new System.Drawing.Point(288, 48);
-			this.ikLabel1.Name = "ikLabel1";
-			this.ikLabel1.Size = new System.Drawing.Size(76, 16);
-			this.ikLabel1.TabIndex = 2;
-			this.ikLabel1.Text = "建档编号：";
-			this.ikLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lbCreateNo.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lbCreateNo.Location = new System.Drawing.Point(288, 48);
+			this.lbCreateNo.Name = "lbCreateNo";
+			this.lbCreateNo.Size = new System.Drawing.Size(76, 16);
+			this.lbCreateNo.TabIndex = 2;
+			this.lbCreateNo.Text = "建档编号：";
+			this.lbCreateNo.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// txtComment
 			// 
