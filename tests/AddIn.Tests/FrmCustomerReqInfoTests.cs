@@ -43,7 +43,7 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 				System.Windows.Forms.DateTimePicker timeMake = Find<System.Windows.Forms.DateTimePicker>(form, "timeMake");
 				timeMake.Value = new System.DateTime(2026, 12, 11);
 				Assert.Equal(new System.DateTime(2026, 12, 11), timeMake.Value.Date);
-				foreach (string name in new string[] { "cbCreateNo", "tbNo" })
+				foreach (string name in new string[] { "tbCreateNo", "tbNo" })
 				{
 					Assert.False(Find<System.Windows.Forms.Control>(form, name).Controls.OfType<System.Windows.Forms.TextBox>().Single().ReadOnly);
 				}

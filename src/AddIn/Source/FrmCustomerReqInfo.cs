@@ -26,7 +26,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		private Infoking.Common.Windows.Control.IKLabel lbCreateNo;
 		private Infoking.BizPeri.Windows.Control.IKFormToolBar toolBar;
 		private Infoking.BizPeri.Windows.Control.IKGradualLabel lbTitle;
-		private Infoking.BizPeri.Windows.Control.IKTextButton cbCreateNo;
+		private Infoking.BizPeri.Windows.Control.IKTextButton tbCreateNo;
 		private Infoking.Common.Windows.Control.IKTextBox txtComment;
 		private Infoking.Common.Windows.Control.IKTextBox txtSendAddr;
 		private Infoking.BizPeri.Windows.Control.IKComboBoxEx cbFax;
@@ -109,7 +109,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.pnHeader = new Infoking.Common.Windows.Control.IKPanel();
 			this.timeMake = new Infoking.Common.Windows.Control.IKDateTimePicker();
 			this.toolBar = new Infoking.BizPeri.Windows.Control.IKFormToolBar();
-			this.cbCreateNo = new Infoking.BizPeri.Windows.Control.IKTextButton();
+			this.tbCreateNo = new Infoking.BizPeri.Windows.Control.IKTextButton();
 			this.lbCreateNo = new Infoking.Common.Windows.Control.IKLabel();
 			this.txtComment = new Infoking.Common.Windows.Control.IKTextBox();
 			this.lbRemark = new Infoking.Common.Windows.Control.IKLabel();
@@ -379,7 +379,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.pnHeader.BackColor = System.Drawing.Color.Lavender;
 			this.pnHeader.Controls.Add(this.timeMake);
 			this.pnHeader.Controls.Add(this.toolBar);
-			this.pnHeader.Controls.Add(this.cbCreateNo);
+			this.pnHeader.Controls.Add(this.tbCreateNo);
 			this.pnHeader.Controls.Add(this.lbCreateNo);
 			this.pnHeader.Controls.Add(this.txtComment);
 			this.pnHeader.Controls.Add(this.lbRemark);
@@ -479,15 +479,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.toolBar.VisibleUnAssess = false;
 			this.toolBar.VisibleUnAudit = false;
 			// 
-			// cbCreateNo
+			// tbCreateNo
 			// 
-			this.cbCreateNo.BackColor = System.Drawing.SystemColors.Control;
-			this.cbCreateNo.Font = new System.Drawing.Font("SimSun", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
-			this.cbCreateNo.Location = new System.Drawing.Point(364, 44);
-			this.cbCreateNo.Name = "cbCreateNo";
-			this.cbCreateNo.ReadOnly = false;
-			this.cbCreateNo.Size = new System.Drawing.Size(140, 25);
-			this.cbCreateNo.TabIndex = 3;
+			this.tbCreateNo.BackColor = System.Drawing.SystemColors.Control;
+			this.tbCreateNo.Font = new System.Drawing.Font("SimSun", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
+			this.tbCreateNo.Location = new System.Drawing.Point(364, 44);
+			this.tbCreateNo.Name = "tbCreateNo";
+			this.tbCreateNo.ReadOnly = false;
+			this.tbCreateNo.Size = new System.Drawing.Size(140, 25);
+			this.tbCreateNo.TabIndex = 3;
 			// 
 			// lbCreateNo
 			// 
