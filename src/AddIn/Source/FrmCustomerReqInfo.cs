@@ -18,7 +18,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		private Infoking.Common.Windows.Control.IKLabel lbContactee;
 		private Infoking.Common.Windows.Control.IKLabel lbTel;
 		private Infoking.Common.Windows.Control.IKLabel lbFax;
-		private Infoking.Common.Windows.Control.IKLabel lbAdd;
+		private Infoking.Common.Windows.Control.IKLabel lbAddr;
 		private Infoking.Common.Windows.Control.IKTextBox txtCreator;
 		private Infoking.Common.Windows.Control.IKLabel lbCreator;
 		private Infoking.Common.Windows.Control.IKLabel lbCreateDate;
@@ -117,7 +117,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.lbCreator = new Infoking.Common.Windows.Control.IKLabel();
 			this.lbCreateDate = new Infoking.Common.Windows.Control.IKLabel();
 			this.txtSendAddr = new Infoking.Common.Windows.Control.IKTextBox();
-			this.lbAdd = new Infoking.Common.Windows.Control.IKLabel();
+			this.lbAddr = new Infoking.Common.Windows.Control.IKLabel();
 			this.cbFax = new Infoking.BizPeri.Windows.Control.IKComboBoxEx();
 			this.lbFax = new Infoking.Common.Windows.Control.IKLabel();
 			this.cbTelephone = new Infoking.BizPeri.Windows.Control.IKComboBoxEx();
@@ -387,7 +387,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.pnHeader.Controls.Add(this.lbCreator);
 			this.pnHeader.Controls.Add(this.lbCreateDate);
 			this.pnHeader.Controls.Add(this.txtSendAddr);
-			this.pnHeader.Controls.Add(this.lbAdd);
+			this.pnHeader.Controls.Add(this.lbAddr);
 			this.pnHeader.Controls.Add(this.cbFax);
 			this.pnHeader.Controls.Add(this.lbFax);
 			this.pnHeader.Controls.Add(this.cbTelephone);
@@ -552,15 +552,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.txtSendAddr.Size = new System.Drawing.Size(416, 25);
 			this.txtSendAddr.TabIndex = 22;
 			// 
-			// lbAdd
+			// lbAddr
 			// 
-			this.lbAdd.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.lbAdd.Location = new System.Drawing.Point(20, 236);
-			this.lbAdd.Name = "lbAdd";
-			this.lbAdd.Size = new System.Drawing.Size(68, 16);
-			this.lbAdd.TabIndex = 21;
-			this.lbAdd.Text = "地址：";
-			this.lbAdd.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lbAddr.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lbAddr.Location = new System.Drawing.Point(20, 236);
+			this.lbAddr.Name = "lbAddr";
+			this.lbAddr.Size = new System.Drawing.Size(68, 16);
+			this.lbAddr.TabIndex = 21;
+			this.lbAddr.Text = "地址：";
+			this.lbAddr.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// cbFax
 			// 
