@@ -17,10 +17,9 @@ namespace Infoking.Common.Windows.Control
 	{
 		protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
 		{
-			int align = (int)this.TextAlign;
 			System.Drawing.StringFormat format = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.NoClip);
-			format.Alignment = (align & 0x444) != 0 ? System.Drawing.StringAlignment.Far : (align & 0x222) != 0 ? System.Drawing.StringAlignment.Center : System.Drawing.StringAlignment.Near;
-			format.LineAlignment = align >= 0x100 ? System.Drawing.StringAlignment.Far : align >= 0x10 ? System.Drawing.StringAlignment.Center : System.Drawing.StringAlignment.Near;
+			format.Alignment = (this.TextAlign & (System.Drawing.ContentAlignment.TopRight | System.Drawing.ContentAlignment.MiddleRight | System.Drawing.ContentAlignment.BottomRight)) != 0 ? System.Drawing.StringAlignment.Far : (this.TextAlign & (System.Drawing.ContentAlignment.TopCenter | System.Drawing.ContentAlignment.MiddleCenter | System.Drawing.ContentAlignment.BottomCenter)) != 0 ? System.Drawing.StringAlignment.Center : System.Drawing.StringAlignment.Near;
+			format.LineAlignment = this.TextAlign >= System.Drawing.ContentAlignment.BottomLeft ? System.Drawing.StringAlignment.Far : this.TextAlign >= System.Drawing.ContentAlignment.MiddleLeft ? System.Drawing.StringAlignment.Center : System.Drawing.StringAlignment.Near;
 			using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(this.ForeColor))
 			{
 				e.Graphics.DrawString(this.Text, this.Font, brush, this.ClientRectangle, format);
